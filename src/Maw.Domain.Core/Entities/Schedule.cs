@@ -1,0 +1,6 @@
+namespace Maw.Domain.Core.Entities
+{
+    public class Schedule
+    {
+    }
+}

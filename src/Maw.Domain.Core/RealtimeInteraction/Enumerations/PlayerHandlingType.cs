@@ -1,0 +1,9 @@
+namespace Maw.Domain.Core.RealtimeInteraction.Enumerations
+{
+    public enum PlayerHandlingType
+    {
+        Play,
+        Pause,
+        Stop
+    }
+}

@@ -1,0 +1,8 @@
+namespace Maw.Domain.Core.RealtimeInteraction.Enumerations
+{
+    public enum ScheduleActionType
+    {
+        Start,
+        Stop
+    }
+}

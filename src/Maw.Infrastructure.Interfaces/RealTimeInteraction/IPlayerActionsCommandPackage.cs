@@ -1,0 +1,6 @@
+namespace Maw.Infrastructure.Interfaces.RealTimeInteraction
+{
+    public interface IPlayerActionsCommandPackage
+    {
+    }
+}
